@@ -16,27 +16,25 @@ namespace DotSetup
     {
         public FrmSplash()
         {
+            InitializeComponent();
+
+            // Parent btnQuit to the docked background so its transparency shows the image.
+            this.imgBackground.Controls.Add(btnQuit);
+            // Binding can already raise SelectedIndexChanged, so LanguageChanged may store the
+            // first entry before the default below is applied.
+            languageSelect.DataSource = Program.Langs;
+            string currentSystemLang = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
+
+            // An empty DEFAULT_LOCALE falls back to the two-letter system language, e.g. "en".
+            string defaultLang = ConfigParser.GetConfig().GetStringValue("//Config/DEFAULT_LOCALE", "") != ""
+                ? ConfigParser.GetConfig().GetStringValue("//Config/DEFAULT_LOCALE", "")
+                : currentSystemLang;
+            // Matching is exact on Value; with no match, the selection stays on whatever
+            // binding picked.
+            int index = Program.Langs.FindIndex(e => e.Value == defaultLang);
+            if (index != -1)
             {
-                InitializeComponent();
-
-                // Parent btnQuit to the docked background so its transparency shows the image.
-                this.imgBackground.Controls.Add(btnQuit);
-                // Binding can already raise SelectedIndexChanged, so LanguageChanged may store the
-                // first entry before the default below is applied.
-                languageSelect.DataSource = Program.Langs;
-                string currentSystemLang = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
-
-                // An empty DEFAULT_LOCALE falls back to the two-letter system language, e.g. "en".
-                string defaultLang = ConfigParser.GetConfig().GetStringValue("//Config/DEFAULT_LOCALE", "") != ""
-                    ? ConfigParser.GetConfig().GetStringValue("//Config/DEFAULT_LOCALE", "")
-                    : currentSystemLang;
-                // Matching is exact on Value; with no match, the selection stays on whatever
-                // binding picked.
-                int index = Program.Langs.FindIndex(e => e.Value == defaultLang);
-                if (index != -1)
-                {
-                    languageSelect.SelectedIndex = index;
-                }
+                languageSelect.SelectedIndex = index;
             }
         }
 
